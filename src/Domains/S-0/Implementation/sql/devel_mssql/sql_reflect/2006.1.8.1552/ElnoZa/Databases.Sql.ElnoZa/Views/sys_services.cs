@@ -1,0 +1,39 @@
+using System;
+namespace Databases.Sql.ElnoZa.Views
+{
+	public sealed class sys_services
+	{
+		private String f_name0;
+		private Int32 f_principal_id1;
+		private Int32 f_service_id2;
+		private Int32 f_service_queue_id3;
+		public String name
+		{
+			get
+			{
+				return f_name0;
+			}
+		}
+		public Int32 principal_id
+		{
+			get
+			{
+				return f_principal_id1;
+			}
+		}
+		public Int32 service_id
+		{
+			get
+			{
+				return f_service_id2;
+			}
+		}
+		public Int32 service_queue_id
+		{
+			get
+			{
+				return f_service_queue_id3;
+			}
+		}
+	}
+}
