@@ -1,6 +1,6 @@
 namespace Databases.Sql.ElnoZa
 {
-    public class ElnoZa
+    public partial class ElnoZa
     {
          public int sys_sp_changepublication(
                 bool _force_invalidate_snapshot,

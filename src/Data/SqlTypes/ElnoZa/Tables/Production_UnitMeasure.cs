@@ -1,0 +1,15 @@
+﻿#pragma warning disable 1591
+
+using System;
+
+namespace Databases.Sql.ElnoZa.Tables
+{
+	/// <summary>
+	/// Represents the Production.UnitMeasure object in the underlying database.
+	/// </summary>
+	public class Production_UnitMeasure
+	{
+	}
+} // Databases.Sql.ElnoZa.Tables
+
+#pragma warning restore 1591

@@ -1,0 +1,15 @@
+﻿#pragma warning disable 1591
+
+using System;
+
+namespace Databases.Sql.ElnoZa.Tables
+{
+	/// <summary>
+	/// Represents the Sales.SalesReason object in the underlying database.
+	/// </summary>
+	public class Sales_SalesReason
+	{
+	}
+} // Databases.Sql.ElnoZa.Tables
+
+#pragma warning restore 1591

@@ -1,0 +1,6 @@
+namespace Databases.Sql.ElnoZa.Views
+{
+public sealed class INFORMATION_SCHEMA_ROUTINE_COLUMNS
+{
+}
+}

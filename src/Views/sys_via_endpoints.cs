@@ -1,0 +1,6 @@
+namespace Databases.Sql.ElnoZa.Views
+{
+public sealed class sys_via_endpoints
+{
+}
+}
