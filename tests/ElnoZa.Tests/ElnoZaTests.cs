@@ -9,6 +9,11 @@ namespace Databases.Sql.ElnoZa.Tests
     {
         static readonly Type Wrapper = typeof(ElnoZa);
 
+        static object DefaultOf(Type type)
+        {
+            return type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
+
         // Sets a new object of its own class on every public property whose name ends with the
         // suffix, then reads each back: a property that keeps or returns another field fails.
         static void EachPropertyHandsBackItsObject(string suffix, string rowNamespace, int expected)
@@ -49,8 +54,8 @@ namespace Databases.Sql.ElnoZa.Tests
             Assert.Equal(1245, methods.Count);
             foreach (var m in methods)
             {
-                var args = m.GetParameters().Select(p => p.ParameterType == typeof(string) ? "x"
-                    : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+                var args = m.GetParameters()
+                    .Select(p => p.ParameterType == typeof(string) ? "x" : DefaultOf(p.ParameterType)).ToArray();
                 Assert.Equal(-1, m.Invoke(db, args));
             }
         }
@@ -68,7 +73,7 @@ namespace Databases.Sql.ElnoZa.Tests
                 {
                     Assert.False(column.CanWrite, type.Name + "." + column.Name);
                     var value = column.GetValue(row);
-                    Assert.Equal(column.PropertyType.IsValueType ? Activator.CreateInstance(column.PropertyType) : null, value);
+                    Assert.Equal(DefaultOf(column.PropertyType), value);
                 }
             }
         }
