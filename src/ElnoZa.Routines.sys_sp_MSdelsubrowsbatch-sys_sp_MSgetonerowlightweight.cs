@@ -21,8 +21,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSdelsubrowsbatch(bool _allarticlesareupdateable, string _generation_array, string _metadatatype_array, string _newlineage_array, string _newlineage_len_array, string _oldlineage_array, string _oldlineage_len_array, System.Guid _pubid, string _rowguid_array, int _rowsdeleted, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -35,8 +34,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_objtype">_objtype.</param>
         public int sys_sp_MSdependencies(int _flags, int _intrans, string _objlist, string _objname, int _objtype) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -46,8 +44,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subsystem">_subsystem.</param>
         public int sys_sp_MSdetect_nonlogged_shutdown(int _agent_id, string _subsystem) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -58,8 +55,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSdetectinvalidpeerconfiguration(string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -74,8 +70,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_type">_type.</param>
         public int sys_sp_MSdetectinvalidpeersubscription(string _article, string _dest_owner, string _dest_table, string _publication, string _publisher, string _publisher_db, string _type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -86,8 +81,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_id">_publisher_id.</param>
         public int sys_sp_MSdist_activate_auto_sub(int _article_id, string _publisher_db, int _publisher_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -97,8 +91,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablename">_tablename.</param>
         public int sys_sp_MSdist_adjust_identity(int _agent_id, string _tablename) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -107,8 +100,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher">_publisher.</param>
         public int sys_sp_MSdistpublisher_cleanup(string _publisher) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -117,8 +109,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher">_publisher.</param>
         public int sys_sp_MSdistribution_counters(string _publisher) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -126,8 +117,7 @@ namespace Databases.Sql.ElnoZa {
         /// </summary>
         public int sys_sp_MSdistributoravailable() {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -136,8 +126,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSdodatabasesnapshotinitiation(string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -146,8 +135,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSdopartialdatabasesnapshotinitiation(string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -156,8 +144,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_job_id">_job_id.</param>
         public int sys_sp_MSdrop_6x_publication(System.Guid _job_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -167,8 +154,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_job_id">_job_id.</param>
         public int sys_sp_MSdrop_6x_replication_agent(int _category_id, System.Guid _job_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -179,8 +165,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_type">_type.</param>
         public int sys_sp_MSdrop_anonymous_entry(string _login, System.Guid _subid, int _type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -192,8 +177,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSdrop_article(string _article, string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -209,8 +193,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscription_type">_subscription_type.</param>
         public int sys_sp_MSdrop_distribution_agent(bool _job_only, bool _keep_for_last_run, string _publication, string _publisher_db, short _publisher_id, string _subscriber_db, short _subscriber_id, int _subscription_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -219,8 +202,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_agent_id">_agent_id.</param>
         public int sys_sp_MSdrop_distribution_agentid_dbowner_proxy(int _agent_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -232,8 +214,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSdrop_dynamic_snapshot_agent(int _agent_id, string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -244,8 +225,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSdrop_logreader_agent(string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -260,8 +240,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscriber_db">_subscriber_db.</param>
         public int sys_sp_MSdrop_merge_agent(bool _job_only, bool _keep_for_last_run, string _publication, string _publisher, string _publisher_db, string _subscriber, string _subscriber_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -275,8 +254,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscription_type">_subscription_type.</param>
         public int sys_sp_MSdrop_merge_subscription(string _publication, string _publisher, string _publisher_db, string _subscriber, string _subscriber_db, string _subscription_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -289,8 +267,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSdrop_publication(string _alt_snapshot_folder, bool _cleanup_orphans, string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -299,8 +276,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication_id">_publication_id.</param>
         public int sys_sp_MSdrop_qreader_history(int _publication_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -311,8 +287,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSdrop_snapshot_agent(string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -320,8 +295,7 @@ namespace Databases.Sql.ElnoZa {
         /// </summary>
         public int sys_sp_MSdrop_snapshot_dirs() {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -331,8 +305,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscriber">_subscriber.</param>
         public int sys_sp_MSdrop_subscriber_info(string _publisher, string _subscriber) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -347,8 +320,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscriber_db">_subscriber_db.</param>
         public int sys_sp_MSdrop_subscription(string _article, int _article_id, string _publication, string _publisher, string _publisher_db, string _subscriber, string _subscriber_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -361,8 +333,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscriber_db">_subscriber_db.</param>
         public int sys_sp_MSdrop_subscription_3rd(string _publication, string _publisher, string _publisher_db, string _subscriber, string _subscriber_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -372,8 +343,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_destination_owner">_destination_owner.</param>
         public int sys_sp_MSdroparticleconstraints(string _destination_object, string _destination_owner) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -383,8 +353,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSdroparticletombstones(System.Guid _artid, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -394,8 +363,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_table">_table.</param>
         public int sys_sp_MSdropconstraints(string _owner, string _table) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -404,8 +372,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_dynamic_snapshot_views_table">_dynamic_snapshot_views_table.</param>
         public int sys_sp_MSdropdynsnapshotvws(string _dynamic_snapshot_views_table) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -415,8 +382,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_destination_owner_name">_destination_owner_name.</param>
         public int sys_sp_MSdropfkreferencingarticle(string _destination_object_name, string _destination_owner_name) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -427,8 +393,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSdropmergearticle(System.Guid _artid, bool _ignore_merge_metadata, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -440,8 +405,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSdropmergedynamicsnapshotjob(System.Guid _dynamic_snapshot_jobid, string _dynamic_snapshot_jobname, bool _ignore_distributor, string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -451,8 +415,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tname">_tname.</param>
         public int sys_sp_MSdropretry(string _pname, string _tname) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -461,8 +424,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tname">_tname.</param>
         public int sys_sp_MSdroptemptable(string _tname) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -477,8 +439,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_uplineage">_uplineage.</param>
         public int sys_sp_MSdummyupdate(string _incolv, string _inlineage, short _metatype, System.Guid _pubid, System.Guid _rowguid, int _tablenick, short _uplineage) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -489,8 +450,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_parent_rowguid">_parent_rowguid.</param>
         public int sys_sp_MSdummyupdate_logicalrecord(long _dest_common_gen, int _parent_nickname, System.Guid _parent_rowguid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -505,8 +465,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSdummyupdate90(string _incolv, string _inlineage, System.Guid _logical_record_parent_rowguid, short _metatype, System.Guid _pubid, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -519,8 +478,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSdummyupdatelightweight(int _action, short _metatype, System.Guid _rowguid, string _rowvector, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -534,8 +492,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSdynamicsnapshotjobexistsatdistributor(string _dynamic_filter_hostname, string _dynamic_filter_login, System.Guid _dynamic_snapshot_jobid, string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -547,8 +504,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_sync_method">_sync_method.</param>
         public int sys_sp_MSenable_publication_for_het_sub(string _publication, string _publisher, string _publisher_db, int _sync_method) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -558,8 +514,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_application_name">_application_name.</param>
         public int sys_sp_MSensure_single_instance(int _agent_type, string _application_name) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -570,8 +525,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_show_distdb">_show_distdb.</param>
         public int sys_sp_MSenum_distribution(bool _exclude_anonymous, string _name, bool _show_distdb) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -582,8 +536,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_session_type">_session_type.</param>
         public int sys_sp_MSenum_distribution_s(int _hours, string _name, int _session_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -593,8 +546,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_time">_time.</param>
         public int sys_sp_MSenum_distribution_sd(string _name, System.DateTime _time) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -611,8 +563,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSenum_logicalrecord_changes(bool _enumentirerowmetadata, string _genlist, long _maxgen, System.Guid _maxschemaguidforarticle, long _mingen, long _oldmaxgen, int _parent_nickname, int _partition_id, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -622,8 +573,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_show_distdb">_show_distdb.</param>
         public int sys_sp_MSenum_logreader(string _name, bool _show_distdb) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -634,8 +584,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_session_type">_session_type.</param>
         public int sys_sp_MSenum_logreader_s(int _hours, string _name, int _session_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -645,8 +594,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_time">_time.</param>
         public int sys_sp_MSenum_logreader_sd(string _name, System.DateTime _time) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -657,8 +605,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_show_distdb">_show_distdb.</param>
         public int sys_sp_MSenum_merge(bool _exclude_anonymous, string _name, bool _show_distdb) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -670,8 +617,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_show_security">_show_security.</param>
         public int sys_sp_MSenum_merge_agent_properties(string _publication, string _publisher, string _publisher_db, bool _show_security) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -682,8 +628,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_session_type">_session_type.</param>
         public int sys_sp_MSenum_merge_s(int _hours, string _name, int _session_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -693,8 +638,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_time">_time.</param>
         public int sys_sp_MSenum_merge_sd(string _name, System.DateTime _time) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -706,8 +650,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSenum_merge_subscriptions(bool _exclude_anonymous, string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -720,8 +663,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_topNum">_topNum.</param>
         public int sys_sp_MSenum_merge_subscriptions_90_publication(bool _exclude_anonymous, string _publication, string _publisher, string _publisher_db, int _topNum) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -732,8 +674,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_topNum">_topNum.</param>
         public int sys_sp_MSenum_merge_subscriptions_90_publisher(bool _exclude_anonymous, string _publisher, int _topNum) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -745,8 +686,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick_last">_tablenick_last.</param>
         public int sys_sp_MSenum_metadataaction_requests(int _max_rows, System.Guid _pubid, System.Guid _rowguid_last, int _tablenick_last) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -756,8 +696,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_show_distdb">_show_distdb.</param>
         public int sys_sp_MSenum_qreader(string _name, bool _show_distdb) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -768,8 +707,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_session_type">_session_type.</param>
         public int sys_sp_MSenum_qreader_s(int _hours, int _publication_id, int _session_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -779,8 +717,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_time">_time.</param>
         public int sys_sp_MSenum_qreader_sd(int _publication_id, System.DateTime _time) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -791,8 +728,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_type">_type.</param>
         public int sys_sp_MSenum_replication_agents(bool _check_user, bool _exclude_anonymous, int _type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -802,8 +738,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_step_uid">_step_uid.</param>
         public int sys_sp_MSenum_replication_job(System.Guid _job_id, System.Guid _step_uid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -812,8 +747,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_curdistdb">_curdistdb.</param>
         public int sys_sp_MSenum_replqueues(string _curdistdb) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -822,8 +756,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_curdistdb">_curdistdb.</param>
         public int sys_sp_MSenum_replsqlqueues(string _curdistdb) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -833,8 +766,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_show_distdb">_show_distdb.</param>
         public int sys_sp_MSenum_snapshot(string _name, bool _show_distdb) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -845,8 +777,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_session_type">_session_type.</param>
         public int sys_sp_MSenum_snapshot_s(int _hours, string _name, int _session_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -856,8 +787,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_time">_time.</param>
         public int sys_sp_MSenum_snapshot_sd(string _name, System.DateTime _time) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -869,8 +799,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSenum_subscriptions(bool _exclude_anonymous, string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -886,8 +815,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_vendor_name">_vendor_name.</param>
         public int sys_sp_MSenumallpublications(string _agent_login, bool _empty_tranpub, bool _hrepl_pub, string _publication, string _publisherdb, short _replication_type, bool _security_check, string _vendor_name) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -897,8 +825,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscription_type">_subscription_type.</param>
         public int sys_sp_MSenumallsubscriptions(string _subscriber_db, string _subscription_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -907,8 +834,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSenumarticleslightweight(System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -929,8 +855,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSenumchanges(bool _blob_cols_at_the_end, int _compatlevel, bool _enumentirerowmetadata, string _genlist, long _maxgen, int _maxrows, System.Guid _maxschemaguidforarticle, long _mingen, long _oldmaxgen, System.Guid _pubid, bool _return_count_of_rows_initially_enumerated, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -949,8 +874,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSenumchanges_belongtopartition(bool _blob_cols_at_the_end, bool _enumentirerowmetadata, string _genlist, long _maxgen, int _maxrows, System.Guid _maxschemaguidforarticle, long _mingen, int _partition_id, System.Guid _pubid, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -967,8 +891,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSenumchanges_notbelongtopartition(bool _enumentirerowmetadata, string _genlist, long _maxgen, int _maxrows, long _mingen, int _partition_id, System.Guid _pubid, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -988,8 +911,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSenumchangesdirect(bool _blob_cols_at_the_end, int _compatlevel, bool _enumentirerowmetadata, string _genlist, long _maxgen, int _maxrows, System.Guid _maxschemaguidforarticle, long _mingen, long _oldmaxgen, System.Guid _pubid, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1001,8 +923,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSenumchangeslightweight(System.Guid _lastrowguid, int _maxrows, System.Guid _pubid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1014,8 +935,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_show_filtering_columns">_show_filtering_columns.</param>
         public int sys_sp_MSenumcolumns(System.Guid _artid, System.Guid _maxschemaguidforarticle, System.Guid _pubid, bool _show_filtering_columns) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1025,8 +945,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSenumcolumnslightweight(System.Guid _artid, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1043,8 +962,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSenumdeletes_forpartition(bool _enumentirerowmetadata, string _genlist, long _maxgen, int _maxrows, long _mingen, int _partition_id, System.Guid _pubid, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1056,8 +974,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSenumdeleteslightweight(System.Guid _lastrowguid, int _maxrows, System.Guid _pubid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1076,8 +993,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSenumdeletesmetadata(int _compatlevel, bool _enumentirerowmetadata, int _filter_partialdeletes, string _genlist, long _maxgen, int _maxrows, long _mingen, System.Guid _pubid, System.Guid _rowguid, int _specified_article_only, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1089,8 +1005,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_show_security">_show_security.</param>
         public int sys_sp_MSenumdistributionagentproperties(string _publication, string _publisher, string _publisher_db, bool _show_security) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1101,8 +1016,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSenumerate_PAL(string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1113,8 +1027,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_return_count_of_generations">_return_count_of_generations.</param>
         public int sys_sp_MSenumgenerations(long _genstart, System.Guid _pubid, bool _return_count_of_generations) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1128,8 +1041,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSenumgenerations90(long _genstart, long _maxgen_to_enumerate, long _mingen_to_enumerate, int _numgens, int _partition_id, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1147,8 +1059,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_temp_cont">_temp_cont.</param>
         public int sys_sp_MSenumpartialchanges(bool _blob_cols_at_the_end, int _compatlevel, bool _enumentirerowmetadata, int _maxrows, System.Guid _maxschemaguidforarticle, System.Guid _pubid, bool _return_count_of_rows_initially_enumerated, System.Guid _rowguid, int _tablenick, string _temp_cont) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1165,8 +1076,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_temp_cont">_temp_cont.</param>
         public int sys_sp_MSenumpartialchangesdirect(bool _blob_cols_at_the_end, int _compatlevel, bool _enumentirerowmetadata, int _maxrows, System.Guid _maxschemaguidforarticle, System.Guid _pubid, System.Guid _rowguid, int _tablenick, string _temp_cont) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1183,8 +1093,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenotbelongs">_tablenotbelongs.</param>
         public int sys_sp_MSenumpartialdeletes(int _bookmark, int _compatlevel, bool _enumentirerowmetadata, int _maxrows, System.Guid _pubid, System.Guid _rowguid, int _specified_article_only, int _tablenick, string _tablenotbelongs) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1193,8 +1102,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSenumpubreferences(string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1203,8 +1111,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSenumreplicas(System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1212,8 +1119,7 @@ namespace Databases.Sql.ElnoZa {
         /// </summary>
         public int sys_sp_MSenumreplicas90() {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1226,8 +1132,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tname">_tname.</param>
         public int sys_sp_MSenumretries(int _maxrows, System.Guid _pubid, System.Guid _rowguid, int _tablenick, string _tname) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1241,8 +1146,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_schemaversion">_schemaversion.</param>
         public int sys_sp_MSenumschemachange(bool _AlterTableOnly, int _compatlevel, bool _filter_skipped_schemachanges, bool _invalidateupload_schemachanges_for_ssce, System.Guid _pubid, int _schemaversion) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1254,8 +1158,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscription_type">_subscription_type.</param>
         public int sys_sp_MSenumsubscriptions(string _publisher, string _publisher_db, bool _reserved, string _subscription_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1264,8 +1167,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_within_db">_within_db.</param>
         public int sys_sp_MSenumthirdpartypublicationvendornames(bool _within_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1274,8 +1176,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSestimatemergesnapshotworkload(string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1284,8 +1185,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSestimatesnapshotworkload(string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1294,8 +1194,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSevalsubscriberinfo(System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1304,8 +1203,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSevaluate_change_membership_for_all_articles_in_pubid(System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1315,8 +1213,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSevaluate_change_membership_for_pubid(int _partition_id, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1327,8 +1224,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSevaluate_change_membership_for_row(System.Guid _marker, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1338,8 +1234,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_xact_seqno">_xact_seqno.</param>
         public int sys_sp_MSexecwithlsnoutput(string _command, string _xact_seqno) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1347,8 +1242,7 @@ namespace Databases.Sql.ElnoZa {
         /// </summary>
         public int sys_sp_MSfast_delete_trans() {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1364,8 +1258,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_threshold">_threshold.</param>
         public int sys_sp_MSfetchAdjustidentityrange(bool _adjust_only, short _for_publisher, long _next_seed, string _publisher, string _publisher_db, long _range, string _tablename, int _threshold) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1376,8 +1269,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablename">_tablename.</param>
         public int sys_sp_MSfetchidentityrange(bool _adjust_only, string _table_owner, string _tablename) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1387,8 +1279,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_source_table">_source_table.</param>
         public int sys_sp_MSfillupmissingcols(string _publication, string _source_table) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1398,8 +1289,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSfilterclause(string _article, string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1409,8 +1299,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_engine_edition">_publisher_engine_edition.</param>
         public int sys_sp_MSfix_6x_tasks(string _publisher, int _publisher_engine_edition) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1418,8 +1307,7 @@ namespace Databases.Sql.ElnoZa {
         /// </summary>
         public int sys_sp_MSfixlineageversions() {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1429,8 +1317,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_bm">_bm.</param>
         public int sys_sp_MSFixSubColumnBitmaps(System.Guid _artid, string _bm) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1439,8 +1326,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSfixupbeforeimagetables(System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1448,8 +1334,7 @@ namespace Databases.Sql.ElnoZa {
         /// </summary>
         public int sys_sp_MSflush_access_cache() {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1460,8 +1345,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_type">_type.</param>
         public int sys_sp_MSforce_drop_distribution_jobs(string _publisher, string _publisher_db, string _type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1471,8 +1355,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSforcereenumeration(System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1485,8 +1368,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_worker_type">_worker_type.</param>
         public int sys_sp_MSforeach_worker(string _command1, string _command2, string _command3, string _replacechar, int _worker_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1500,8 +1382,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_replacechar">_replacechar.</param>
         public int sys_sp_MSforeachdb(string _command1, string _command2, string _command3, string _postcommand, string _precommand, string _replacechar) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1516,8 +1397,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_whereand">_whereand.</param>
         public int sys_sp_MSforeachtable(string _command1, string _command2, string _command3, string _postcommand, string _precommand, string _replacechar, string _whereand) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1527,8 +1407,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSgenerateexpandproc(string _procname, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1541,8 +1420,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscriber_db">_subscriber_db.</param>
         public int sys_sp_MSget_agent_names(string _publication, string _publisher, string _publisher_db, string _subscriber, string _subscriber_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1554,8 +1432,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscription_type">_subscription_type.</param>
         public int sys_sp_MSget_attach_state(string _publication, string _publisher, string _publisher_db, int _subscription_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1565,8 +1442,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSget_DDL_after_regular_snapshot(bool _ddl_present, string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1577,8 +1453,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSget_dynamic_snapshot_location(string _dynsnap_location, int _partition_id, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1594,8 +1469,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subid">_subid.</param>
         public int sys_sp_MSget_identity_range_info(System.Guid _artid, string _next_range_begin, string _next_range_end, string _range_begin, string _range_end, short _range_type, short _ranges_needed, System.Guid _subid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1604,8 +1478,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_job_id">_job_id.</param>
         public int sys_sp_MSget_jobstate(System.Guid _job_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1618,8 +1491,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_id">_publisher_id.</param>
         public int sys_sp_MSget_last_transaction(bool _for_truncate, string _max_xact_seqno, string _publisher, string _publisher_db, int _publisher_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1631,8 +1503,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_qualified_sync_object_name">_qualified_sync_object_name.</param>
         public int sys_sp_MSget_load_hint(bool _is_vertically_partitioned, bool _primary_key_only, string _qualified_source_object_name, string _qualified_sync_object_name) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1643,8 +1514,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_session_id">_session_id.</param>
         public int sys_sp_MSget_log_shipping_new_sessionid(System.Guid _agent_id, short _agent_type, int _session_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1656,8 +1526,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSget_logicalrecord_lineage(long _dest_common_gen, int _parent_nickname, System.Guid _parent_rowguid, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1670,8 +1539,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSget_max_used_identity(string _article, string _max_used, string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1679,8 +1547,7 @@ namespace Databases.Sql.ElnoZa {
         /// </summary>
         public int sys_sp_MSget_MSmerge_rowtrack_colinfo() {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1691,8 +1558,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_id">_publisher_id.</param>
         public int sys_sp_MSget_new_xact_seqno(short _len, string _publisher_db, int _publisher_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1704,8 +1570,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_server">_server.</param>
         public int sys_sp_MSget_oledbinfo(string _infotype, string _login, string _password, string _server) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1720,8 +1585,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_use_partition_groups">_use_partition_groups.</param>
         public int sys_sp_MSget_partitionid_eval_proc(string _column_list, string _function_list, string _partition_id_eval_clause, string _partition_id_eval_proc, System.Guid _pubid, short _publication_number, short _use_partition_groups) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1733,8 +1597,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_taskname">_taskname.</param>
         public int sys_sp_MSget_publication_from_taskname(string _publication, string _publisher, string _publisherdb, string _taskname) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1745,8 +1608,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_trigger_id">_trigger_id.</param>
         public int sys_sp_MSget_publisher_rpc(string _connect_string, string _owner, int _trigger_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1759,8 +1621,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_no_init_sync">_no_init_sync.</param>
         public int sys_sp_MSget_repl_cmds_anonymous(int _agent_id, int _compatibility_level, short _get_count, string _last_xact_seqno, bool _no_init_sync) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1774,8 +1635,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subdb_version">_subdb_version.</param>
         public int sys_sp_MSget_repl_commands(int _agent_id, int _compatibility_level, short _get_count, string _last_xact_seqno, int _read_query_size, int _subdb_version) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1784,8 +1644,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_id">_id.</param>
         public int sys_sp_MSget_repl_error(int _id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1794,8 +1653,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_session_id">_session_id.</param>
         public int sys_sp_MSget_session_statistics(int _session_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1808,8 +1666,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_server_name">_server_name.</param>
         public int sys_sp_MSget_shared_agent(int _agent_type, string _database_name, string _publisher, string _publisher_db, string _server_name) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1820,8 +1677,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_timestamp">_timestamp.</param>
         public int sys_sp_MSget_snapshot_history(int _agent_id, int _rowcount, System.DateTime _timestamp) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1834,8 +1690,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_suser_sname_override">_suser_sname_override.</param>
         public int sys_sp_MSget_subscriber_partition_id(string _host_name_override, long _maxgen_whenadded, int _partition_id, string _publication, string _suser_sname_override) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1844,8 +1699,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_job_id">_job_id.</param>
         public int sys_sp_MSget_subscription_dts_info(string _job_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1854,8 +1708,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_agent_id">_agent_id.</param>
         public int sys_sp_MSget_subscription_guid(int _agent_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1869,8 +1722,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher_db">_publisher_db.</param>
         public int sys_sp_MSget_synctran_commands(bool _alter, string _article, bool _command_only, string _publication, string _publisher, string _publisher_db) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1882,8 +1734,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_typestring">_typestring.</param>
         public int sys_sp_MSget_type_wrapper(int _colid, string _colname, int _tabid, string _typestring) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1892,8 +1743,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_job_id">_job_id.</param>
         public int sys_sp_MSgetagentoffloadinfo(string _job_id) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1902,8 +1752,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_includeaddresses">_includeaddresses.</param>
         public int sys_sp_MSgetalertinfo(bool _includeaddresses) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1912,8 +1761,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_repid">_repid.</param>
         public int sys_sp_MSgetalternaterecgens(System.Guid _repid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1926,8 +1774,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscriberdb">_subscriberdb.</param>
         public int sys_sp_MSgetarticlereinitvalue(int _artid, string _publication, int _reinit, string _subscriber, string _subscriberdb) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1939,8 +1786,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_updates">_updates.</param>
         public int sys_sp_MSgetchangecount(int _changes, int _deletes, long _startgen, int _updates) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1952,8 +1798,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_pubid">_pubid.</param>
         public int sys_sp_MSgetconflictinsertproc(System.Guid _artid, bool _force_generate_proc, int _output, System.Guid _pubid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1964,8 +1809,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_source_object">_source_object.</param>
         public int sys_sp_MSgetconflicttablename(string _conflict_table, string _publication, string _source_object) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1975,8 +1819,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_db_name">_db_name.</param>
         public int sys_sp_MSGetCurrentPrincipal(string _current_principal, string _db_name) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1989,8 +1832,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenickarray">_tablenickarray.</param>
         public int sys_sp_MSgetdatametadatabatch(bool _all_articles_are_guaranteed_to_be_updateable_at_other_replica, System.Guid _logical_record_parent_rowguid, System.Guid _pubid, string _rowguidarray, string _tablenickarray) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -1999,8 +1841,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_current_version">_current_version.</param>
         public int sys_sp_MSgetdbversion(int _current_version) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2012,8 +1853,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_timeout">_timeout.</param>
         public int sys_sp_MSgetdynamicsnapshotapplock(int _lock_acquired, int _partition_id, string _publication, int _timeout) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2023,8 +1863,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publication">_publication.</param>
         public int sys_sp_MSgetdynsnapvalidationtoken(string _dynamic_filter_login, string _publication) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2035,8 +1874,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_publisher">_publisher.</param>
         public int sys_sp_MSgetisvalidwindowsloginfromdistributor(bool _isvalid, string _login, string _publisher) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2045,8 +1883,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_repid">_repid.</param>
         public int sys_sp_MSgetlastrecgen(System.Guid _repid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2055,8 +1892,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_repid">_repid.</param>
         public int sys_sp_MSgetlastsentgen(System.Guid _repid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2065,8 +1901,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_repid">_repid.</param>
         public int sys_sp_MSgetlastsentrecgens(System.Guid _repid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2079,8 +1914,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_subscription_type">_subscription_type.</param>
         public int sys_sp_MSgetlastupdatedtime(string _publication, int _publication_type, string _publisher, string _publisher_db, int _subscription_type) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2091,8 +1925,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_rowguidarray">_rowguidarray.</param>
         public int sys_sp_MSgetlightweightmetadatabatch(string _artnickarray, System.Guid _pubid, string _rowguidarray) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2101,8 +1934,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_head_of_queue">_head_of_queue.</param>
         public int sys_sp_MSgetmakegenerationapplock(int _head_of_queue) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2112,8 +1944,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_wait_time">_wait_time.</param>
         public int sys_sp_MSgetmakegenerationapplock_90(int _lock_acquired, int _wait_time) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2122,8 +1953,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_max_closed_gen">_max_closed_gen.</param>
         public int sys_sp_MSgetmaxbcpgen(long _max_closed_gen) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2133,8 +1963,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_timestamp">_timestamp.</param>
         public int sys_sp_MSgetmaxsnapshottimestamp(int _agent_id, System.DateTime _timestamp) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2146,8 +1975,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_timeout">_timeout.</param>
         public int sys_sp_MSgetmergeadminapplock(int _lock_acquired, string _lockmode, string _lockowner, int _timeout) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2158,8 +1986,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_parent_rowguid">_parent_rowguid.</param>
         public int sys_sp_MSgetmetadata_changedlogicalrecordmembers(long _commongen, int _parent_nickname, System.Guid _parent_rowguid) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2172,8 +1999,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenickarray">_tablenickarray.</param>
         public int sys_sp_MSgetmetadatabatch(int _compatlevel, int _lightweight, System.Guid _pubid, string _rowguidarray, string _tablenickarray) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2184,8 +2010,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenickarray">_tablenickarray.</param>
         public int sys_sp_MSgetmetadatabatch90(System.Guid _pubid, string _rowguidarray, string _tablenickarray) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2295,8 +2120,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSgetmetadatabatch90new(System.Guid _pubid, System.Guid _rowguid1, System.Guid _rowguid10, System.Guid _rowguid100, System.Guid _rowguid11, System.Guid _rowguid12, System.Guid _rowguid13, System.Guid _rowguid14, System.Guid _rowguid15, System.Guid _rowguid16, System.Guid _rowguid17, System.Guid _rowguid18, System.Guid _rowguid19, System.Guid _rowguid2, System.Guid _rowguid20, System.Guid _rowguid21, System.Guid _rowguid22, System.Guid _rowguid23, System.Guid _rowguid24, System.Guid _rowguid25, System.Guid _rowguid26, System.Guid _rowguid27, System.Guid _rowguid28, System.Guid _rowguid29, System.Guid _rowguid3, System.Guid _rowguid30, System.Guid _rowguid31, System.Guid _rowguid32, System.Guid _rowguid33, System.Guid _rowguid34, System.Guid _rowguid35, System.Guid _rowguid36, System.Guid _rowguid37, System.Guid _rowguid38, System.Guid _rowguid39, System.Guid _rowguid4, System.Guid _rowguid40, System.Guid _rowguid41, System.Guid _rowguid42, System.Guid _rowguid43, System.Guid _rowguid44, System.Guid _rowguid45, System.Guid _rowguid46, System.Guid _rowguid47, System.Guid _rowguid48, System.Guid _rowguid49, System.Guid _rowguid5, System.Guid _rowguid50, System.Guid _rowguid51, System.Guid _rowguid52, System.Guid _rowguid53, System.Guid _rowguid54, System.Guid _rowguid55, System.Guid _rowguid56, System.Guid _rowguid57, System.Guid _rowguid58, System.Guid _rowguid59, System.Guid _rowguid6, System.Guid _rowguid60, System.Guid _rowguid61, System.Guid _rowguid62, System.Guid _rowguid63, System.Guid _rowguid64, System.Guid _rowguid65, System.Guid _rowguid66, System.Guid _rowguid67, System.Guid _rowguid68, System.Guid _rowguid69, System.Guid _rowguid7, System.Guid _rowguid70, System.Guid _rowguid71, System.Guid _rowguid72, System.Guid _rowguid73, System.Guid _rowguid74, System.Guid _rowguid75, System.Guid _rowguid76, System.Guid _rowguid77, System.Guid _rowguid78, System.Guid _rowguid79, System.Guid _rowguid8, System.Guid _rowguid80, System.Guid _rowguid81, System.Guid _rowguid82, System.Guid _rowguid83, System.Guid _rowguid84, System.Guid _rowguid85, System.Guid _rowguid86, System.Guid _rowguid87, System.Guid _rowguid88, System.Guid _rowguid89, System.Guid _rowguid9, System.Guid _rowguid90, System.Guid _rowguid91, System.Guid _rowguid92, System.Guid _rowguid93, System.Guid _rowguid94, System.Guid _rowguid95, System.Guid _rowguid96, System.Guid _rowguid97, System.Guid _rowguid98, System.Guid _rowguid99, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2307,8 +2131,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSgetonerow(System.Guid _pubid, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
         
         /// <summary>
@@ -2319,8 +2142,7 @@ namespace Databases.Sql.ElnoZa {
         /// <param name="_tablenick">_tablenick.</param>
         public int sys_sp_MSgetonerowlightweight(System.Guid _pubid, System.Guid _rowguid, int _tablenick) {
             
-            int a = -1;
-            return a;
+            return -1;
         }
     }
 }

@@ -10,8 +10,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher,
                 string _value
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -35,8 +34,7 @@ namespace Databases.Sql.ElnoZa
                 int _publisher_security_mode,
                 string _snapshot_job_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -45,8 +43,7 @@ namespace Databases.Sql.ElnoZa
                 string _job_login,
                 string _job_password
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -56,8 +53,7 @@ namespace Databases.Sql.ElnoZa
                 string _password,
                 string _server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -83,8 +79,7 @@ namespace Databases.Sql.ElnoZa
                 string _subscriber,
                 short _type
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -103,8 +98,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher,
                 string _subscriber
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -117,8 +111,7 @@ namespace Databases.Sql.ElnoZa
                 string _subscriber,
                 string _value
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -128,8 +121,7 @@ namespace Databases.Sql.ElnoZa
                 string _dts_package_password,
                 string _job_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -164,8 +156,7 @@ namespace Databases.Sql.ElnoZa
                 string _status,
                 string _subscriber
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -175,8 +166,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_name,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -185,8 +175,7 @@ namespace Databases.Sql.ElnoZa
                 string _constraint_schema,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -194,24 +183,21 @@ namespace Databases.Sql.ElnoZa
                 string _constraint_name,
                 string _constraint_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_check_constraints_rowset2(
                 string _constraint_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_check_dynamic_filters(
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -220,8 +206,7 @@ namespace Databases.Sql.ElnoZa
                 int _tabid,
                 string _trigger_op
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -230,15 +215,13 @@ namespace Databases.Sql.ElnoZa
                 string _join_filterclause,
                 string _join_table
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_check_log_shipping_monitor_alert(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -247,16 +230,14 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_check_removable(
                 string _autofix
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -266,8 +247,7 @@ namespace Databases.Sql.ElnoZa
                 bool _has_dynamic_filters,
                 string _subset_filterclause
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -276,8 +256,7 @@ namespace Databases.Sql.ElnoZa
                 string _trigger_op,
                 int _trigger_procid
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -285,8 +264,7 @@ namespace Databases.Sql.ElnoZa
                 short _mode,
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -294,8 +272,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher,
                 bool _versionsmatch
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -308,8 +285,7 @@ namespace Databases.Sql.ElnoZa
                 string _subscriber_db,
                 string _web_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -317,23 +293,20 @@ namespace Databases.Sql.ElnoZa
                 System.Guid _agent_id,
                 short _agent_type
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_cleanupdbreplication(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_cleanupwebtask(
                 int _taskid
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -343,8 +316,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_owner,
                 string _table_qualifier
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -355,8 +327,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_schema,
                 string _table_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -367,8 +338,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_name,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -381,8 +351,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_schema,
                 string _table_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -392,8 +361,7 @@ namespace Databases.Sql.ElnoZa
                 string _grantor,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -404,8 +372,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_owner,
                 string _table_qualifier
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -417,8 +384,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_owner,
                 string _table_qualifier
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -427,8 +393,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_name,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -439,8 +404,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_schema,
                 string _table_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -448,8 +412,7 @@ namespace Databases.Sql.ElnoZa
                 string _column_name,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -461,8 +424,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_schema,
                 string _table_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -475,8 +437,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_schema,
                 string _table_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -485,8 +446,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_name,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -497,8 +457,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_schema,
                 string _table_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -506,8 +465,7 @@ namespace Databases.Sql.ElnoZa
                 string _column_name,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -515,8 +473,7 @@ namespace Databases.Sql.ElnoZa
                             string _configname,
                 int _configvalue
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -528,8 +485,7 @@ namespace Databases.Sql.ElnoZa
                 string _table_name,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -540,15 +496,13 @@ namespace Databases.Sql.ElnoZa
                 string _constr_schema,
                 string _table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_convertwebtasks(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -556,8 +510,7 @@ namespace Databases.Sql.ElnoZa
                 string _destination_folder,
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -568,8 +521,7 @@ namespace Databases.Sql.ElnoZa
                 string _subscriber,
                 string _subscriber_db
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -578,8 +530,7 @@ namespace Databases.Sql.ElnoZa
                 bool _overwrite_existing_file,
                 string _temp_dir
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -640,8 +591,7 @@ namespace Databases.Sql.ElnoZa
                 string _sysphysical,
                 int _syssize
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -651,16 +601,14 @@ namespace Databases.Sql.ElnoZa
                 int _owner_id,
                 int _version
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_createmergepalrole(
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -669,8 +617,7 @@ namespace Databases.Sql.ElnoZa
                 string _indexonly,
                 string _norecompute
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -678,8 +625,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -687,22 +633,19 @@ namespace Databases.Sql.ElnoZa
                                             int _cursor_return,
                 int _cursor_scope
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_cycle_errorlog(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_databases(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -710,8 +653,7 @@ namespace Databases.Sql.ElnoZa
                             int _data_type,
                 short _ODBCVer
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -719,8 +661,7 @@ namespace Databases.Sql.ElnoZa
                             int _data_type,
                 short _ODBCVer
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -728,16 +669,14 @@ namespace Databases.Sql.ElnoZa
                 string _dbname,
                 short _new_cmptlevel
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_dbfixedrolepermission(
                             string _rolename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -746,8 +685,7 @@ namespace Databases.Sql.ElnoZa
                 string _optname,
                 string _optvalue
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -755,8 +693,7 @@ namespace Databases.Sql.ElnoZa
                 string _dbname,
                 string _dropdev
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -776,8 +713,7 @@ namespace Databases.Sql.ElnoZa
                 int _rows,
                 int _scrollopt
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -785,8 +721,7 @@ namespace Databases.Sql.ElnoZa
                             string _defdb,
                 string _loginame
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -794,15 +729,13 @@ namespace Databases.Sql.ElnoZa
                             string _language,
                 string _loginame
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_delete_log_shipping_alert_job(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -810,8 +743,7 @@ namespace Databases.Sql.ElnoZa
                 string _database,
                 bool _ignoreremotemonitor
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -820,8 +752,7 @@ namespace Databases.Sql.ElnoZa
                 string _secondary_database,
                 string _secondary_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -829,8 +760,7 @@ namespace Databases.Sql.ElnoZa
                 bool _ignoreremotemonitor,
                 string _secondary_database
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -838,8 +768,7 @@ namespace Databases.Sql.ElnoZa
                 string _primary_database,
                 string _primary_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -850,8 +779,7 @@ namespace Databases.Sql.ElnoZa
                 System.Guid _rowguid,
                 string _source_object
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -860,8 +788,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 int _request_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -872,24 +799,21 @@ namespace Databases.Sql.ElnoZa
                 string _publisher_db,
                 int _tracer_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_denylogin(
                             string _loginame
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_depends(
                             string _objname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -898,8 +822,7 @@ namespace Databases.Sql.ElnoZa
                 int _cursor_return,
                 string _cursor_source
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -908,8 +831,7 @@ namespace Databases.Sql.ElnoZa
                 int _cursor_return,
                 string _cursor_source
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -918,8 +840,7 @@ namespace Databases.Sql.ElnoZa
                 int _cursor_return,
                 string _cursor_source
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -928,8 +849,7 @@ namespace Databases.Sql.ElnoZa
                 string _keepfulltextindexfile,
                 string _skipchecks
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -938,15 +858,13 @@ namespace Databases.Sql.ElnoZa
                 string _job_id,
                 string _offloadserver
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_distcounters(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -954,24 +872,21 @@ namespace Databases.Sql.ElnoZa
                 string _parameter_name,
                 int _profile_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_drop_agent_profile(
                             int _profile_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_dropalias(
                             string _loginame
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -979,8 +894,7 @@ namespace Databases.Sql.ElnoZa
                 System.Guid _subid,
                 int _type
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -988,16 +902,14 @@ namespace Databases.Sql.ElnoZa
                 int _agent_id,
                 int _type
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_dropapprole(
                             string _rolename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1009,8 +921,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1034,8 +945,7 @@ namespace Databases.Sql.ElnoZa
                 string _source_type,
                 string _source_version
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1043,8 +953,7 @@ namespace Databases.Sql.ElnoZa
                             string _delfile,
                 string _logicalname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1052,8 +961,7 @@ namespace Databases.Sql.ElnoZa
                             string _diagramname,
                 int _owner_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1062,16 +970,14 @@ namespace Databases.Sql.ElnoZa
                 bool _no_checks,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_dropdistributiondb(
                 string _database
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1079,8 +985,7 @@ namespace Databases.Sql.ElnoZa
                 bool _ignore_distributor,
                 bool _no_checks
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1090,16 +995,14 @@ namespace Databases.Sql.ElnoZa
                 bool _ignore_distributor,
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_dropextendedproc(
                             string _functname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1112,16 +1015,14 @@ namespace Databases.Sql.ElnoZa
                 string _level2type,
                             string _name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_dropgroup(
                             string _rolename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1129,16 +1030,14 @@ namespace Databases.Sql.ElnoZa
                             string _locallogin,
                 string _rmtsrvname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_droplogin(
                             string _loginame
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1150,8 +1049,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher,
                 string _publisher_db
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1164,8 +1062,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 bool _reserved
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1176,8 +1073,7 @@ namespace Databases.Sql.ElnoZa
                 bool _force_reinit_subscription,
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1187,8 +1083,7 @@ namespace Databases.Sql.ElnoZa
                 string _subscriber_db,
                 string _web_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1197,8 +1092,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 string _suser_sname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1208,8 +1102,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 bool _reserved
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1219,8 +1112,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher_db,
                 bool _reserved
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1232,8 +1124,7 @@ namespace Databases.Sql.ElnoZa
                 string _subscriber_db,
                 string _subscription_type
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1241,8 +1132,7 @@ namespace Databases.Sql.ElnoZa
                             string _lang,
                 int _msgnum
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1251,8 +1141,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1260,8 +1149,7 @@ namespace Databases.Sql.ElnoZa
                             string _publisher,
                 string _type
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1271,8 +1159,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher_db,
                 bool _reserved
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1281,16 +1168,14 @@ namespace Databases.Sql.ElnoZa
                 string _remotename,
                 string _remoteserver
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_droprole(
                             string _rolename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1298,8 +1183,7 @@ namespace Databases.Sql.ElnoZa
                             string _membername,
                 string _rolename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1307,8 +1191,7 @@ namespace Databases.Sql.ElnoZa
                             string _droplogins,
                 string _server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1316,8 +1199,7 @@ namespace Databases.Sql.ElnoZa
                             string _loginame,
                 string _rolename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1327,8 +1209,7 @@ namespace Databases.Sql.ElnoZa
                 string _reserved,
                 string _subscriber
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1341,24 +1222,21 @@ namespace Databases.Sql.ElnoZa
                 string _reserved,
                 string _subscriber
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_droptype(
                             string _typename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_dropuser(
                             string _name_in_db
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1366,8 +1244,7 @@ namespace Databases.Sql.ElnoZa
                 string _outputfile,
                 string _procname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1378,8 +1255,7 @@ namespace Databases.Sql.ElnoZa
                 string _login,
                 string _password
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1387,8 +1263,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1397,37 +1272,32 @@ namespace Databases.Sql.ElnoZa
                 string _job_id,
                 string _offloadserver
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_enum_oledb_providers(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_enumcodepages(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_enumcustomresolvers(
                             string _distributor
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_enumdsn(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1435,16 +1305,14 @@ namespace Databases.Sql.ElnoZa
                             string _publication,
                 int _starting_schemaversion
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_enumerrorlogs(
                             int _p1
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1452,23 +1320,20 @@ namespace Databases.Sql.ElnoZa
                                             string _publication,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_enumoledbdatasources(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_expired_subscription_cleanup(
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1477,8 +1342,7 @@ namespace Databases.Sql.ElnoZa
                 string _inputbitmap2,
                             string _resultbitmap3
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1490,8 +1354,7 @@ namespace Databases.Sql.ElnoZa
                 string _pktable_owner,
                 string _pktable_qualifier
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1502,8 +1365,7 @@ namespace Databases.Sql.ElnoZa
                 string _pk_table_name,
                 string _pk_table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1516,8 +1378,7 @@ namespace Databases.Sql.ElnoZa
                 string _pk_table_schema,
                 string _server_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1528,8 +1389,7 @@ namespace Databases.Sql.ElnoZa
                 string _pk_table_name,
                 string _pk_table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1539,8 +1399,7 @@ namespace Databases.Sql.ElnoZa
                 string _pk_table_catalog,
                 string _pk_table_schema
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1553,8 +1412,7 @@ namespace Databases.Sql.ElnoZa
                 string _pktab_schema,
                 string _table_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1563,8 +1421,7 @@ namespace Databases.Sql.ElnoZa
                 string _ftcat,
                 string _path
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1575,24 +1432,21 @@ namespace Databases.Sql.ElnoZa
                 string _tabname,
                 string _type_colname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_fulltext_database(
                             string _action
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_fulltext_recycle_crawl_log(
                             string _ftcat
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1600,8 +1454,7 @@ namespace Databases.Sql.ElnoZa
                             string _action,
                 string _value
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1611,8 +1464,7 @@ namespace Databases.Sql.ElnoZa
                 string _keyname,
                 string _tabname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1620,23 +1472,20 @@ namespace Databases.Sql.ElnoZa
                 int _profile_id,
                 int _real_profile_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_generatefilters(
                             string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_get_distributor(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1646,8 +1495,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher,
                 string _publisher_db
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1655,24 +1503,21 @@ namespace Databases.Sql.ElnoZa
                             string _source_object,
                 string _source_owner
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_get_Oracle_publisher_metadata(
                             string _database_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_getagentparameterlist(
                             int _agent_type
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1683,8 +1528,7 @@ namespace Databases.Sql.ElnoZa
                 int _LockTimeout,
                 string _Resource
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1705,8 +1549,7 @@ namespace Databases.Sql.ElnoZa
                 string _source_type,
                 string _source_version
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1715,8 +1558,7 @@ namespace Databases.Sql.ElnoZa
                 System.Guid _rowguid,
                 string _source_object
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1725,8 +1567,7 @@ namespace Databases.Sql.ElnoZa
                 bool _islocalpublisher,
                 int _trigger_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1734,8 +1575,7 @@ namespace Databases.Sql.ElnoZa
                             int _artid,
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1744,8 +1584,7 @@ namespace Databases.Sql.ElnoZa
                 string _tablename,
                 string _tranid
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1755,8 +1594,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher_db,
                 int _version
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1765,8 +1603,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1774,8 +1611,7 @@ namespace Databases.Sql.ElnoZa
                             string _publication,
                 string _subscriber
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1785,8 +1621,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher,
                 string _reserved
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1794,24 +1629,21 @@ namespace Databases.Sql.ElnoZa
                                             string _loginame,
                 string _name_in_db
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_grantlogin(
                                             string _loginame
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_help(
                             string _objname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1819,16 +1651,14 @@ namespace Databases.Sql.ElnoZa
                 int _agent_type,
                 int _profile_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_help_agent_parameter(
                             int _profile_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1836,8 +1666,7 @@ namespace Databases.Sql.ElnoZa
                 int _agent_type,
                 int _profile_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1847,23 +1676,20 @@ namespace Databases.Sql.ElnoZa
                 int _source_prec,
                 string _sql_type
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_help_fulltext_catalog_components(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_help_fulltext_catalogs(
                             string _fulltext_catalog_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1871,8 +1697,7 @@ namespace Databases.Sql.ElnoZa
                             int _cursor_return,
                 string _fulltext_catalog_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1880,8 +1705,7 @@ namespace Databases.Sql.ElnoZa
                             string _column_name,
                 string _table_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1890,8 +1714,7 @@ namespace Databases.Sql.ElnoZa
                 int _cursor_return,
                 string _table_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1899,8 +1722,7 @@ namespace Databases.Sql.ElnoZa
                             string _component_type,
                 string _param
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1908,8 +1730,7 @@ namespace Databases.Sql.ElnoZa
                             string _fulltext_catalog_name,
                 string _table_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1918,23 +1739,20 @@ namespace Databases.Sql.ElnoZa
                 string _fulltext_catalog_name,
                 string _table_name
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_help_log_shipping_alert_job(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_help_log_shipping_monitor(
                 bool _verbose
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1942,8 +1760,7 @@ namespace Databases.Sql.ElnoZa
                 string _primary_database,
                 string _primary_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1951,8 +1768,7 @@ namespace Databases.Sql.ElnoZa
                 string _secondary_database,
                 string _secondary_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1960,16 +1776,14 @@ namespace Databases.Sql.ElnoZa
                             string _database,
                 System.Guid _primary_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_help_log_shipping_primary_secondary(
                             string _primary_database
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1977,8 +1791,7 @@ namespace Databases.Sql.ElnoZa
                             string _secondary_database,
                 System.Guid _secondary_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1986,8 +1799,7 @@ namespace Databases.Sql.ElnoZa
                             string _primary_database,
                 string _primary_server
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -1998,15 +1810,13 @@ namespace Databases.Sql.ElnoZa
                 string _publisher,
                 bool _return_granted
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpallowmerge_publication(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2017,8 +1827,7 @@ namespace Databases.Sql.ElnoZa
                 string _publisher,
                 bool _returnfilter
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2027,8 +1836,7 @@ namespace Databases.Sql.ElnoZa
                 string _publication,
                 string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2036,8 +1844,7 @@ namespace Databases.Sql.ElnoZa
                             string _article,
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2045,8 +1852,7 @@ namespace Databases.Sql.ElnoZa
                 string _nomsg,
                             string _objname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2059,32 +1865,28 @@ namespace Databases.Sql.ElnoZa
                 string _source_type,
                 string _source_version
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpdb(
                             string _dbname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpdbfixedrole(
                             string _rolename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpdevice(
                             string _devname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2092,8 +1894,7 @@ namespace Databases.Sql.ElnoZa
                             string _diagramname,
                 int _owner_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2101,8 +1902,7 @@ namespace Databases.Sql.ElnoZa
                             string _diagramname,
                 int _owner_id
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2110,16 +1910,14 @@ namespace Databases.Sql.ElnoZa
                 bool _check_user,
                             string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpdistributiondb(
                             string _database
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2138,15 +1936,13 @@ namespace Databases.Sql.ElnoZa
                 string _publisher_type,
                 string _rpcsrvname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpdistributor_properties(
                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2155,56 +1951,49 @@ namespace Databases.Sql.ElnoZa
                 string _dynamic_snapshot_jobname,
                 string _publication
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpextendedproc(
                             string _funcname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpfile(
                             string _filename
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpfilegroup(
                             string _filegroupname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpgroup(
                             string _grpname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helpindex(
                             string _objname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helplanguage(
                             string _language
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
@@ -2212,24 +2001,21 @@ namespace Databases.Sql.ElnoZa
                             string _locallogin,
                 string _rmtsrvname
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helplogins(
                             string _LoginNamePattern
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
         
         public int sys_sp_helplogreader_agent(
                             string _publisher
                                             ){    
-      int returnValue = -1;
-      return returnValue;
+      return -1;
     }
     
     }

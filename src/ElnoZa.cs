@@ -122,203 +122,163 @@ namespace Databases {
 				}
 				public int sys_dm_db_index_operational_stats(short _DatabaseId, int _IndexId, int _PartitionNumber, int _TableId)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_dm_db_index_physical_stats(short _DatabaseId, int _IndexId, string _Mode, int _ObjectId, int _PartitionNumber)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_dm_db_missing_index_columns(int _handle)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_dm_exec_cached_plan_dependent_objects(string _planhandle)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_dm_exec_cursors(int _spid)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_dm_exec_plan_attributes(string _handle)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_dm_exec_query_plan(string _handle)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_dm_exec_sql_text(string _handle)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_dm_io_virtual_file_stats(int _DatabaseId, int _FileId)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_builtin_permissions(string _level)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_cColvEntries_80(int _artnick, System.Guid _pubid)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_check_object_signatures(string _class, string _thumbprint)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_dblog(string _end, string _start)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int dbo_fn_diagramobjects()
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_dump_dblog(string _devtype, string _end, string _fname1, string _fname10, string _fname11, string _fname12, string _fname13, string _fname14, string _fname15, string _fname16, string _fname17, string _fname18, string _fname19, string _fname2, string _fname20, string _fname21, string _fname22, string _fname23, string _fname24, string _fname25, string _fname26, string _fname27, string _fname28, string _fname29, string _fname3, string _fname30, string _fname31, string _fname32, string _fname33, string _fname34, string _fname35, string _fname36, string _fname37, string _fname38, string _fname39, string _fname4, string _fname40, string _fname41, string _fname42, string _fname43, string _fname44, string _fname45, string _fname46, string _fname47, string _fname48, string _fname49, string _fname5, string _fname50, string _fname51, string _fname52, string _fname53, string _fname54, string _fname55, string _fname56, string _fname57, string _fname58, string _fname59, string _fname6, string _fname60, string _fname61, string _fname62, string _fname63, string _fname64, string _fname7, string _fname8, string _fname9, int _seqnum, string _start)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_EnumCurrentPrincipals()
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_fIsColTracked(int _artnick)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_get_sql(string _handle)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_GetCurrentPrincipal(string _db_name)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_GetRowsetIdFromRowDump(string _rowdump)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_helpdatatypemap(bool _defaults_only, string _destination_dbms, string _destination_type, string _destination_version, string _source_dbms, string _source_type, string _source_version)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_IsBitSetInBitmask(string _bitmask, int _colid)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_isrolemember(string _login, int _mode, int _tranpubid)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_listextendedproperty(string _level0name, string _level0type, string _level1name, string _level1type, string _level2name, string _level2type, string _name)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_MapSchemaType(int _schemasubtype, int _schematype)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_MSdayasnumber(System.DateTime _day)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_MSgeneration_downloadonly(long _generation, int _tablenick)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_MSget_dynamic_filter_login(int _partition_id, int _publication_number)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_MSorbitmaps(string _bm1, string _bm2)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_MSrepl_map_resolver_clsid(string _article_resolver, int _compatibility_level, string _resolver_clsid)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_MStestbit(string _bitmap, short _colidx)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_MSvector_downloadonly(int _tablenick, string _vector)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_my_permissions(string _class, string _entity)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_numberOf1InBinaryAfterLoc(string _byte, int _loc)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_numberOf1InVarBinary(string _bm)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_repladjustcolumnmap(string _inmap, int _objid, int _total_col)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_repldecryptver4(string _password)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_replformatdatetime(System.DateTime _datetime)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_replgetcolidfrombitmap(string _columns)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 				public int sys_fn_replgetparsedddlcmd(string _dbname, string _ddlcmd, string _FirstToken, string _objectType, string _objname, string _owner, string _targetobject)
 				{
-					int returnvalue = -1;
-					return returnvalue;
+					return -1;
 				}
 			}
 		}
